@@ -1,0 +1,27 @@
+using System.Runtime.CompilerServices;
+
+namespace Archive;
+
+internal partial class ArchiveReader
+{
+	internal struct ChunkResult
+	{
+		internal bool Succeeded;
+
+		internal byte[] Data;
+	}
+
+	internal partial class ReaderHolder
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal void CloseReader()
+		{
+			SJf5pTLbwd.Close();
+		}
+
+		static ReaderHolder()
+		{
+			ArchiveReader.Initialize();
+		}
+	}
+}
