@@ -1,3 +1,4 @@
+using System.IO;
 using System.Runtime.CompilerServices;
 
 namespace Archive;
@@ -13,6 +14,8 @@ internal partial class ArchiveReader
 
 	internal partial class ReaderHolder
 	{
+		internal BinaryReader SJf5pTLbwd;
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void CloseReader()
 		{
@@ -23,5 +26,15 @@ internal partial class ArchiveReader
 		{
 			ArchiveReader.Initialize();
 		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	internal static void Initialize()
+	{
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	internal static void Start()
+	{
 	}
 }

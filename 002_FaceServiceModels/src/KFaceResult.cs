@@ -1,0 +1,9 @@
+namespace FaceService.Models
+{
+    /// <summary>
+    /// 金智云Result base类
+    /// </summary>
+    public class KFaceResult
+    {
+    }
+}

@@ -1,0 +1,5 @@
+namespace PalmPrintService.Models;
+
+public class PalmResponse
+{
+}
