@@ -14,12 +14,12 @@ internal partial class ArchiveReader
 
 	internal partial class ReaderHolder
 	{
-		internal BinaryReader SJf5pTLbwd;
+		internal BinaryReader Reader;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void CloseReader()
 		{
-			SJf5pTLbwd.Close();
+			Reader.Close();
 		}
 
 		static ReaderHolder()
